@@ -1,5 +1,4 @@
-// The engine's part: loads the review panel, then for each button named on the command line shows
-// the panel and clicks that button; "clear" loads a clear object instead, so that its Awake runs.
+// The engine's part: shows the panel and clicks each button named; "clear" loads a clear object.
 using UnityEngine;
 
 var panel = new GameObject().AddComponent<Review_General>();

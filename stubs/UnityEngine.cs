@@ -1,6 +1,5 @@
-// A plain stand-in for the Unity engine, which is not on this machine: only the members that the
-// scripts, the example and the tests call. PlayerPrefs keep their ints in memory; what the engine
-// would do outside the program is printed, one line each, and nothing is opened or sent.
+// A plain stand-in for the Unity engine, with the members the scripts, example and tests call.
+// PlayerPrefs keep ints in memory; the rest is only printed, a line each.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -11,11 +10,11 @@ namespace UnityEngine
     {
         public void SetActive(bool value) => Console.WriteLine(value ? "object shown" : "object hidden");
 
-        // As the engine loads a script: the component is made on this object, then its Awake runs.
+        // Loads a script as the engine does, running its Awake.
         public T AddComponent<T>() where T : MonoBehaviour, new()
         {
             var component = new T { gameObject = this };
-            typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null);
+            typeof(T).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null);
             return component;
         }
     }
@@ -31,11 +30,7 @@ namespace UnityEngine
 
         public static int GetInt(string key) => ints.GetValueOrDefault(key);
 
-        public static void SetInt(string key, int value)
-        {
-            ints[key] = value;
-            Console.WriteLine($"set {key} = {value}");
-        }
+        public static void SetInt(string key, int value) => Console.WriteLine($"set {key} = {ints[key] = value}");
 
         public static void DeleteAll()
         {
